@@ -5,545 +5,545 @@ using System.Security;
 
 internal partial class Module1
 {
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dhc(std._Container_base0* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe uint dhd(std.locale.id* p0);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe bool dhe(std.ch* p0, short p1, sbyte p2);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte dhf(std.ch* p0, sbyte p1);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte dhg(std.ch* p0, sbyte p1, sbyte p2);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe uint dhh(std.locale.facet** p0, std.locale* p1);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe bool dhi(std.ios_base* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dhj(std.ios_base* p0, int p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe int dhk(std.ios_base* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int dhk(std.ios_base* p0, int p1);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe long dhl(std.ios_base* p0, long p1);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe long dhm(std.ios_base* p0);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe long dhm(std.ios_base* p0, long p1);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe void dhn(std.cq* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dho(std.cs* p0);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe void dhp(std.cs* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe std.cq* dhq(std.cs* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe std.cs* dhr(std.cs* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe std.cj* dhs(std.cj* p0, std.cq* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe void dht(std.cj* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cj* dhu(std.cj* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int dhv(std.cq* p0, sbyte p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe long dhw(std.cq* p0, sbyte* p1, long p2);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* dhx(std.cq* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* dhy(std.cq* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* dhz(std.cq* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* dia(std.cq* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe sbyte* dib(std.cq* p0);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe void dic(std.cs* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cq* did(std.cq* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void die(std.cq* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cj* dif(std.cs* p0);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe sbyte dig(std.cs* p0, sbyte p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dih(std.cj* p0);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe void dii(std.cq* p0, sbyte* p1, sbyte* p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe sbyte* dij(std.cq* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte dik(std.cs* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.locale* dil(std.cs* p0, std.locale* p1, std.locale* p2);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte dik(std.cs* p0, sbyte p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", EntryPoint = "malloc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* @new(uint p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern int __CxxQueryExceptionSize();
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int __CxxDetectRethrow(void* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe zalnotor.tRepository* dim();
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void din(void* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe boost.system.error_category* dio();
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe boost.system.error_category* dip();
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("libc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* memchr(void* p0, int p1, uint p2);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe bool diq(type_info* p0, type_info* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern unsafe std.locale._Locimp* dir([MarshalAs(UnmanagedType.U1)] bool p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.locale._Locimp* dis();
 
     [return: MarshalAs(UnmanagedType.U1)]
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern bool dit();
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void diu(sbyte* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern void div(int p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern void diw(int p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern unsafe void dix(sbyte* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe std.exception* diy(std.exception* p0, std.exception* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe std.exception* diy(std.exception* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe void diz(std.exception* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* dja(std.exception* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern void djb();
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe std.bad_cast* djc(std.bad_cast* p0, std.bad_cast* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe std.bad_cast* djc(std.bad_cast* p0, sbyte* p1);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void djd(std.bad_cast* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("kernel32", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* LocalFree(void* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cf* dje(std.cf* p0, std.cf* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe zalnotor.DiscoveredInfo* djf(zalnotor.DiscoveredInfo* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe std.cf* djg(std.cf* p0, std.cf* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe std.cf* djh(std.cf* p0, std.cf* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe zalnotor.tRepository* dji(zalnotor.tRepository* p0, std.cf* p1, std.cf* p2, std.cf* p3, [MarshalAs(UnmanagedType.U1)] bool p4);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void djj(zalnotor.tRepository* p0, std.cf* p1, std.cf* p2, std.cf* p3, std.cf* p4);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void djk(zalnotor.tRepository* p0, std.cf* p1, std.cf* p2, std.cf* p3, std.cf* p4, std.cf* p5, std.dj* p6, zalnotor.PackSettings* p7, std.db* p8, std.ja* p9, std.cf* p10, std.cf* p11);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern void djl(uint p0);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe bool djm(zalnotor.tRepository* p0, std.cf* p1, std.cf* p2, std.cf* p3, std.cf* p4, [MarshalAs(UnmanagedType.U1)] bool p5, zalnotor.BackupInfo* p6);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe void djn(zalnotor.tRepository* p0, std.cf* p1, std.cf* p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe std.cf* djo(std.cf* p0, std.cf* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe zalnotor.RepositoryCache* djp(zalnotor.RepositoryCache* p0, zalnotor.tRepository* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe zalnotor.RepositoryCache.SyncStatus djq(zalnotor.RepositoryCache* p0, std.cf* p1, std.cf* p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe void djr(zalnotor.RepositoryCache* p0, std.cf* p1, std.cf* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cf* djs(zalnotor.CreationDateMixin* p0, std.cf* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe std.cf* djt(std.cf* p0, std.cf* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe zalnotor.BackupInfo* dju(zalnotor.BackupInfo* p0, zalnotor.BackupInfo* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe zalnotor.BackupInfo* dju(zalnotor.BackupInfo* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void djv(zalnotor.BackupInfo* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe std.cf* djw(std.cf* p0, std.cf* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void djx(std.cf* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cf* djy(std.cf* p0, std.cf* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern void _com_issue_error(int p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe uint djz(cwrpexception* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.ck* dka(cwrpexception* p0, std.ck* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern unsafe void* __RTDynamicCast(void* p0, int p1, void* p2, void* p3, int p4);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.exception* diy(std.exception* p0, sbyte** p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dkb(std.locale.facet* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cj* dkc(std.cj* p0, int p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe _xmlAttr* xmlSetProp(_xmlNode* p0, byte* p1, byte* p2);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe byte* xmlGetProp(_xmlNode* p0, byte* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe void xmlUnlinkNode(_xmlNode* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe std.cf* dkd(std.cf* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cf* dke(std.cf* p0, std.cf* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe void dkf(log4cpp.CategoryStream* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe log4cpp.Category* dkg();
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe log4cpp.Category* dkh(std.cf* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe byte* xmlNodeGetContent(_xmlNode* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe byte* xmlGetNodePath(_xmlNode* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe void dki(sbyte* p0, sbyte* p1, std.ck* p2, std.cg* p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cg* dkj();
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dkk(boost.filesystem.path* p0, boost.filesystem.path* p1, boost.system.error_code* p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe boost.filesystem.file_status* dkl(boost.filesystem.file_status* p0, boost.filesystem.path* p1, boost.system.error_code* p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe byte* xmlXPathCastToString(_xmlXPathObject* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe _xmlNode* xmlNewChild(_xmlNode* p0, _xmlNs* p1, byte* p2, byte* p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int xmlXPathCastToBoolean(_xmlXPathObject* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* dkm(uint p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe std.cf* dkn(std.cf* p0, std.cf* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe boost.filesystem.path* dko(boost.filesystem.path* p0, boost.filesystem.path* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe boost.filesystem.path* dkp(boost.filesystem.path* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe ulong dkq(boost.filesystem.path* p0, boost.system.error_code* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe int make_dir(boost.filesystem.path* p0, int p1, int p2, int p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int make_dir(std.cf* p0, int p1, int p2, int p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int fclose(_iobuf* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe std.cf* dkr(std.cf* p0, std.cf* p1, std.cf* p2);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe _xmlXPathContext* xmlXPathNewContext(_xmlDoc* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int xmlXPathRegisterNs(_xmlXPathContext* p0, byte* p1, byte* p2);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe _xmlXPathObject* xmlXPathEvalExpression(byte* p0, _xmlXPathContext* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe void dki(char* p0, char* p1, std.cf* p2, std.cg* p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe boost.filesystem.path* dks(boost.filesystem.path* p0, boost.filesystem.path* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe boost.filesystem.path* dkt(boost.filesystem.path* p0, boost.filesystem.path* p1);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe bool dku(boost.filesystem.path* p0, boost.system.error_code* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe byte* xmlStrdup(byte* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe int xmlStrcmp(byte* p0, byte* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe int xmlStrlen(byte* p0);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe bool dkv(std.ios_base* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.cj* dkw(std.cj* p0, sbyte* p1, long p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe _xmlNode* xmlDocSetRootElement(_xmlDoc* p0, _xmlNode* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe byte* xmlNodeListGetString(_xmlDoc* p0, _xmlNode* p1, int p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe _xmlDoc* xmlNewDoc(byte* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe _xmlNode* xmlNewTextChild(_xmlNode* p0, _xmlNs* p1, byte* p2, byte* p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe _xmlNode* xmlAddChild(_xmlNode* p0, _xmlNode* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe int xmlSaveFileTo(_xmlOutputBuffer* p0, _xmlDoc* p1, sbyte* p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe _xmlNode* xmlNewNode(_xmlNs* p0, byte* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe _xmlDoc* xmlParseMemory(sbyte* p0, int p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe _xmlNode* xmlNewDocNode(_xmlDoc* p0, _xmlNs* p1, byte* p2, byte* p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe _xmlNode* xmlDocGetRootElement(_xmlDoc* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe _xmlCharEncodingHandler* xmlGetCharEncodingHandler(xmlCharEncoding p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int xmlSaveFile(sbyte* p0, _xmlDoc* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe int xmlSaveFileEnc(sbyte* p0, _xmlDoc* p1, sbyte* p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libxml2.so.2"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe _xmlNode* xmlNewCDataBlock(_xmlDoc* p0, byte* p1, int p2);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("libxml2.so.2"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe _xmlNode* xmlNewText(byte* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("kernel32", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     internal static extern unsafe void GetSystemTimeAsFileTime(boost.date_time.winapi.FILETIME* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int dkx(std.cp* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dky(std.cq* p0);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", EntryPoint = "dky_init", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe void dky(std.cq* p0, sbyte** p1, sbyte** p2, int* p3, sbyte** p4, sbyte** p5, int* p6);
 
-    [SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity, DllImport("libc", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern unsafe uint fwrite(void* p0, uint p1, uint p2, _iobuf* p3);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern unsafe sbyte* PSA_GetParam(sbyte* p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern unsafe int PSA_FreeString(sbyte* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("libm.so.6", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern double ceil(double p0);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static extern unsafe sbyte* PSA_GetLastPsaPmmError();
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("kernel32", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     internal static extern void Sleep(uint p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", EntryPoint = "close", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern int _close(int p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe boost.filesystem.file_status* dkz(boost.filesystem.directory_entry* p0, boost.filesystem.file_status* p1, boost.system.error_code* p2);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe boost.filesystem.path.iterator* dla(boost.filesystem.path* p0, boost.filesystem.path.iterator* p1);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("zalnotor"), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig)]
     internal static extern unsafe boost.filesystem.path.iterator* dlb(boost.filesystem.path* p0, boost.filesystem.path.iterator* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dlc(boost.filesystem.path.iterator* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dld(boost.filesystem.path.iterator* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dle(boost.filesystem.directory_iterator* p0, boost.filesystem.path* p1, boost.system.error_code* p2);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dlf(boost.filesystem.directory_iterator* p0, boost.system.error_code* p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("zalnotor"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe boost.system.error_code* dlg(boost.system.error_code* p0, void** p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("kernel32", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int CloseHandle(void* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("kernel32", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int LockFileEx(void* p0, uint p1, uint p2, uint p3, uint p4, _OVERLAPPED* p5);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("kernel32", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern uint GetLastError();
 
-    [MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
+    [DllImport("kernel32", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int UnlockFileEx(void* p0, uint p1, uint p2, uint p3, _OVERLAPPED* p4);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("kernel32", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* CreateFileA(sbyte* p0, uint p1, uint p2, _SECURITY_ATTRIBUTES* p3, uint p4, uint p5, void* p6);
 
-    [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged), DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity, DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     internal static extern unsafe void dlh(std.ci* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("zalnotor", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void dli(std.ct* p0);
 
     internal static unsafe void delete(void* pointer, void* place)
