@@ -1,0 +1,44 @@
+using System;
+
+// What the library's caller does: takes the logger and the repository instance, validates an XML
+// file against its schema, logs the outcome, and releases both.
+internal static unsafe class Program
+{
+    private static std.cf* NativeString(string value)
+    {
+        psarepository.Str ansi;
+        std.cf* s = (std.cf*)Module1.@new(24U);
+        Module1.clm(&ansi, value);
+        Module1.cco(s, *(sbyte**)&ansi);
+        Module1.cln(&ansi);
+        return s;
+    }
+
+    private static int Main(string[] args)
+    {
+        if (args.Length != 2)
+        {
+            Console.Error.WriteLine("usage: dotnet run --project example -- FILE.xml FILE.xsd");
+            return 2;
+        }
+        Module1.coo();
+        bu.DumpRepositoryImpl* repository = Module1.cck();
+        zalnotor.Logger* logger = Module1.coq();
+        Module1.coy(logger, zalnotor.Logger.LogSeverity.LOG_INFO);
+        std.cf* xml = NativeString(args[0]), xsd = NativeString(args[1]);
+        try
+        {
+            Module1.cvx(xml, xsd);
+            Module1.dej(NativeString("%1% is valid"), xml);
+        }
+        catch (Exception e)
+        {
+            Module1.cot(logger, NativeString(args[0] + " is not valid: " + e.Message));
+        }
+        Module1.ccq(xml);
+        Module1.ccq(xsd);
+        Module1.ccl(repository);
+        Module1.cop();
+        return 0;
+    }
+}
