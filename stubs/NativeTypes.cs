@@ -24,7 +24,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct cb { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct cf { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ck { }
-    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct et { }
     internal struct bi { } internal struct bk { } internal struct bx { } internal struct cg { } internal struct ch { }
     internal struct ci { } internal struct cj { } internal struct cp { } internal struct cq { } internal struct cr { }
     internal struct cs { } internal struct ct { } internal struct cw { } internal struct cy { } internal struct da { }
@@ -32,7 +31,8 @@ namespace std
     internal struct dq { } internal struct dr { } internal struct ds { } internal struct du { } internal struct dv { }
     internal struct dw { } internal struct dx { } internal struct dy { } internal struct ea { } internal struct eb { }
     internal struct ec { } internal struct ed { } internal struct ee { } internal struct ef { } internal struct ei { }
-    internal struct ej { } internal struct ek { } internal struct el { } internal struct ep { } internal struct fa { }
+    internal struct ej { } internal struct ek { } internal struct el { } internal struct ep { } internal struct et { }
+    internal struct fa { }
     internal struct ir { } internal struct ix { } internal struct ja { } internal struct jc { } internal struct je { }
     internal struct kx { } internal struct lf { } internal struct lo { } internal struct lq { } internal struct mu { }
     internal struct mw { } internal struct mx { } internal struct my { } internal struct nb { }
@@ -79,14 +79,13 @@ namespace boost.io
 {
     internal struct bad_format_string { } internal struct format_error { }
     internal struct too_few_args { } internal struct too_many_args { }
-    internal struct cd { }
-    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct cv { }
+    internal struct cd { } internal struct cv { }
 }
 
 namespace boost.io.detail
 {
     [StructLayout(LayoutKind.Sequential, Size = 112)] internal struct eg { }
-    [StructLayout(LayoutKind.Sequential, Size = 44)] internal struct ew { }
+    internal struct ew { }
 }
 
 namespace boost.noncopyable_

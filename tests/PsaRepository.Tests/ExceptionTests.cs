@@ -19,9 +19,9 @@ public unsafe class ExceptionTests
             p => Module1.cux((zalnotor.XmlValidationException*)p), p => Module1.cuz((zalnotor.XsdNotValidException*)p),
             p => Module1.dgr((boost.bad_function_call*)p),
         };
+        void** exception = stackalloc void*[3];
         foreach (Action<IntPtr> destructor in destructors)
         {
-            void** exception = stackalloc void*[3];
             exception[1] = Module1.@new(16U);
             exception[2] = (void*)1;
             destructor((IntPtr)exception);
