@@ -1,16 +1,17 @@
+using System;
 using Xunit;
 
 public unsafe class StreamTests
 {
     // A stream buffer whose get and put areas lie in a heap block, owned when allocated is set.
-    private static byte* Buffer(int flagOffset, bool allocated)
+    private static byte* Buffer(bool allocated)
     {
         byte* buffer = (byte*)Module1.@new(96U);
         sbyte* block = (sbyte*)Module1.@new(32U);
         Module1.die((std.cq*)buffer, block, block + 4, block + 10);
         Module1.dii((std.cq*)buffer, block, block + 32);
         *(int*)(buffer + 56) = 10;
-        *(int*)(buffer + flagOffset) = allocated ? 1 : 0;
+        *(int*)(buffer + 60) = allocated ? 1 : 0;
         return buffer;
     }
 
@@ -26,7 +27,7 @@ public unsafe class StreamTests
     [Fact]
     public void AnAllocatedBufferIsFreedAndItsPointersCleared()
     {
-        byte* alt = Buffer(60, true), plain = Buffer(60, true);
+        byte* alt = Buffer(true), plain = Buffer(true);
         Module1.cet((boost.io.cv*)alt);
         AssertCleared(alt);
         Assert.Equal(0, *(alt + 60));
@@ -41,7 +42,7 @@ public unsafe class StreamTests
     public void ABufferNotAllocatedIsOnlyCleared()
     {
         sbyte* outside = stackalloc sbyte[32];
-        byte* alt = Buffer(60, false), plain = Buffer(60, false);
+        byte* alt = Buffer(false), plain = Buffer(false);
         Module1.die((std.cq*)alt, outside, outside, outside + 32);
         Module1.die((std.cq*)plain, outside, outside, outside + 32);
         Module1.cet((boost.io.cv*)alt);
@@ -53,30 +54,16 @@ public unsafe class StreamTests
     [Fact]
     public void TheStringStreamsDestroyTheirBuffer()
     {
-        foreach (int virtualBase in new[] { 80, 96, 112, 120 })
+        (int, Action<IntPtr>)[] streams =
+        {
+            (80, p => Module1.cpo((std.ep*)p)), (96, p => Module1.cze((std.cy*)p)),
+            (112, p => Module1.dfo((std.cw*)p)), (120, p => Module1.dgm((std.kx*)p)),
+        };
+        foreach ((int virtualBase, Action<IntPtr> destructor) in streams)
         {
             byte* stream = (byte*)Module1.@new((uint)virtualBase + 64U);
-            byte* buffer = Buffer(60, true);
-            for (int i = 0; i < 64; i++)
-            {
-                stream[virtualBase - 72 + i] = buffer[i];
-            }
-            if (virtualBase == 80)
-            {
-                Module1.cpo((std.ep*)stream);
-            }
-            else if (virtualBase == 96)
-            {
-                Module1.cze((std.cy*)stream);
-            }
-            else if (virtualBase == 112)
-            {
-                Module1.dfo((std.cw*)stream);
-            }
-            else
-            {
-                Module1.dgm((std.kx*)stream);
-            }
+            new Span<byte>(Buffer(true), 64).CopyTo(new Span<byte>(stream + virtualBase - 72, 64));
+            destructor((IntPtr)stream);
             AssertCleared(stream + virtualBase - 72);
         }
     }
@@ -84,7 +71,7 @@ public unsafe class StreamTests
     [Fact]
     public void AFileBufferWithoutAFileStartsEmpty()
     {
-        byte* filebuf = Buffer(60, false);
+        byte* filebuf = Buffer(false);
         Module1.czl((std.cx*)filebuf, null, std.cx._Initfl._Openfl);
         Assert.True(Module1.dhx((std.cq*)filebuf) == null);
         Assert.True(Module1.dhz((std.cq*)filebuf) == null);
