@@ -6,12 +6,7 @@ internal static unsafe class Program
 {
     private static std.cf* NativeString(string value)
     {
-        psarepository.Str ansi;
-        std.cf* s = (std.cf*)Module1.@new(24U);
-        Module1.clm(&ansi, value);
-        Module1.cco(s, *(sbyte**)&ansi);
-        Module1.cln(&ansi);
-        return s;
+        return Module1.AnsiString((std.cf*)Module1.@new(24U), value);
     }
 
     private static int Main(string[] args)

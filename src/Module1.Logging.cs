@@ -31,11 +31,13 @@ internal partial class Module1
         {
             line += " at " + clc(_Myptr((std.cf*)(f + 100))) + ":" + *(int*)(f + 124);
         }
-        Console.Error.WriteLine(severity.ToString().Substring(4) + ": " + line);
         foreach (int offset in strings)
         {
             ccq((std.cf*)(f + offset));
         }
+        std.cf text;
+        cor(self, severity, AnsiString(&text, line), 0);
+        ccq(&text);
     }
 
     internal static unsafe void dek(zalnotor.Logger* self, zalnotor.Logger.LogSeverity severity, std.cf* fmt, std.cf* a0, sbyte** a1)
@@ -56,13 +58,19 @@ internal partial class Module1
             int next = 0;
             string text = Regex.Replace(clc(_Myptr(fmt)), "%(%|s|([0-9]+)%)",
                 m => m.Value == "%%" ? "%" : m.Value == "%s" ? args[next++] : args[int.Parse(m.Groups[2].Value) - 1]);
-            psarepository.Str ansi;
             std.cf msg;
-            clm(&ansi, text);
-            cco(&msg, *(sbyte**)&ansi);
-            cln(&ansi);
-            cor(self, severity, &msg, 0);
+            cor(self, severity, AnsiString(&msg, text), 0);
             ccq(&msg);
         }
+    }
+
+    // Constructs a std::string holding the ANSI form of a .NET string, through psarepository.Str.
+    internal static unsafe std.cf* AnsiString(std.cf* self, string value)
+    {
+        psarepository.Str ansi;
+        clm(&ansi, value);
+        cco(self, *(sbyte**)&ansi);
+        cln(&ansi);
+        return self;
     }
 }

@@ -5,15 +5,7 @@ using System.Runtime.InteropServices;
 // Builds the native values the module's functions take, the way its caller holds them.
 internal static unsafe class Native
 {
-    public static std.cf* Str(string value)
-    {
-        psarepository.Str ansi;
-        std.cf* s = (std.cf*)Module1.@new(24U);
-        Module1.clm(&ansi, value);
-        Module1.cco(s, *(sbyte**)&ansi);
-        Module1.cln(&ansi);
-        return s;
-    }
+    public static std.cf* Str(string value) => Module1.AnsiString((std.cf*)Module1.@new(24U), value);
 
     public static string Text(std.cf* s) => Module1.clc(Module1._Myptr(s));
 
