@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 
 internal partial class Module1
@@ -8,6 +9,16 @@ internal partial class Module1
     {
         Console.Error.WriteLine(severity.ToString().Substring(4) + ": " + clc(_Myptr(msg)));
     }
+
+    [UnmanagedFunctionPointer(CallingConvention.ThisCall)]
+    private unsafe delegate void TextField(zalnotor.TextMsgFormatter* self, std.cf* value);
+
+    [UnmanagedFunctionPointer(CallingConvention.ThisCall)]
+    private unsafe delegate void NumberField(zalnotor.TextMsgFormatter* self, int value);
+
+    // The TextMsgFormatter's method table: its setters, in the order of its fields, as thiscall entry points.
+    private static readonly unsafe Delegate[] formatterMethods = { new TextField(cru), new TextField(crv), new TextField(crw), new TextField(crx), new NumberField(cry), new TextField(crz), new NumberField(csa) };
+    private static readonly IntPtr[] formatterTable = Array.ConvertAll(formatterMethods, Marshal.GetFunctionPointerForDelegate);
 
     // Logs an exception: its first virtual function fills a TextMsgFormatter through cru, crv, crw, crx, cry, crz and csa.
     internal static unsafe void cor(zalnotor.Logger* self, zalnotor.Logger.LogSeverity severity, zalnotor.IExTraceable* ex, int flags)
@@ -21,7 +32,11 @@ internal partial class Module1
         }
         *(int*)(f + 124) = 0;
         *(int*)(f + 152) = (int)severity;
-        ((delegate* unmanaged[Thiscall]<zalnotor.IExTraceable*, zalnotor.ExInfoVisitor*, void>)**(void***)ex)(ex, (zalnotor.ExInfoVisitor*)f);
+        fixed (IntPtr* table = formatterTable)
+        {
+            *(IntPtr**)f = table;
+            ((delegate* unmanaged[Thiscall]<zalnotor.IExTraceable*, zalnotor.ExInfoVisitor*, void>)**(void***)ex)(ex, (zalnotor.ExInfoVisitor*)f);
+        }
         string line = clc(_Myptr((std.cf*)(f + 128)));
         if (*(int*)(f + 28 + 16) != 0)
         {

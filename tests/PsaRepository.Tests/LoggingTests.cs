@@ -74,14 +74,14 @@ public unsafe class LoggingTests
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvThiscall) })]
     private static void Visit(zalnotor.IExTraceable* self, zalnotor.ExInfoVisitor* visitor)
     {
-        var formatter = (zalnotor.TextMsgFormatter*)visitor;
+        void** table = *(void***)visitor;
         std.cf* code = Native.Str("E42"), file = Native.Str("repository/store.cpp"), msg = Native.Str(*(int*)((byte*)self + 8) == 0 ? "schema not found" : "locked");
-        Module1.crz(formatter, msg);
+        ((delegate* unmanaged[Thiscall]<zalnotor.ExInfoVisitor*, std.cf*, void>)table[5])(visitor, msg);
         if (*(int*)((byte*)self + 8) == 0)
         {
-            Module1.cru(formatter, code);
-            Module1.crx(formatter, file);
-            Module1.cry(formatter, 17);
+            ((delegate* unmanaged[Thiscall]<zalnotor.ExInfoVisitor*, std.cf*, void>)table[0])(visitor, code);
+            ((delegate* unmanaged[Thiscall]<zalnotor.ExInfoVisitor*, std.cf*, void>)table[3])(visitor, file);
+            ((delegate* unmanaged[Thiscall]<zalnotor.ExInfoVisitor*, int, void>)table[4])(visitor, 17);
         }
         Module1.ccq(code);
         Module1.ccq(file);
