@@ -233,8 +233,7 @@ internal partial class Module1
 
     internal static unsafe void _atexit_m(delegate*<void> function)
     {
-        IntPtr pointer = (IntPtr)function;
-        AppDomain.CurrentDomain.ProcessExit += (sender, e) => ((delegate*<void>)pointer)();
+        AppDomain.CurrentDomain.ProcessExit += (sender, e) => function();
     }
 
     // Deletes the implementation through its scalar deleting destructor when the last reference goes.
